@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// compute.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Equality stub. Every stub for a component calls the operator declared on
