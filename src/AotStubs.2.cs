@@ -752,8 +752,8 @@ namespace Unity.VisualScripting.Generated.Aot
             ((InvokerBase) func).Invoke(default);
         }
         /// <summary>
-        /// Only the truth test is covered for EmojiTextReplace. It keeps the single-input
-        /// conversion invoker like the other _op_Implicit stubs.
+        /// EmojiTextReplace's truth test ends this part; its == and != stubs open the next. It keeps
+        /// the single-input conversion invoker like the other _op_Implicit stubs.
         /// </summary>
         [Preserve]
         public static void EmojiTextReplace_op_Implicit()
