@@ -22,7 +22,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The comparison is written out so the operator method itself is referenced. The
             // result is only stored and then dropped. With both sides null, Unity's equality
             // treats them as equal, so this inequality yields false.
-            var comparison1 = left != right;
+            var comparison = left != right;
             // Closing the invoker over <Object, Object, bool> is the part an ahead-of-time build
             // cannot do at run time. It must appear in compiled code, and this line is that
             // appearance. The null argument is all the stub needs, because the call only has to
@@ -80,7 +80,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -144,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -176,7 +176,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -213,7 +213,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -245,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -277,7 +277,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -309,7 +309,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -348,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -380,7 +380,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -448,7 +448,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -480,7 +480,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -512,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -545,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -577,7 +577,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -609,7 +609,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -641,7 +641,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -673,7 +673,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var comparison1 = left != right;
+            var comparison = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
