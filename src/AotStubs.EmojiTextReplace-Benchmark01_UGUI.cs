@@ -43,10 +43,10 @@ namespace Unity.VisualScripting.Generated.Aot
             result = (left == right);
             // Referencing the call form that takes both operands makes the compiler generate that
             // code for these type arguments.
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
+            invoker.Invoke(null, left, right);
             // The call with only a target is referenced as well, so this form also exists for the
             // same instantiation.
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -63,8 +63,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // For the same operands != gives the opposite of ==. With both locals null it yields
             // false.
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -76,18 +76,17 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // There is a single operand here, matching the one-argument conversion. The invoker
             // therefore takes one UnityEngine.Object and returns bool.
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            // The explicit cast to bool calls UnityEngine.Object's implicit bool operator. The
-            // inner cast to UnityEngine.Object selects that operator's parameter type. With a null
-            // target the result is false.
-            result = (bool)(UnityEngine.Object)target;
+            // The explicit cast to bool calls UnityEngine.Object's implicit bool operator. With a
+            // null operand the result is false.
+            result = (bool)operand;
             // Removing the invoker or either Invoke call can let the ahead-of-time build drop that
             // generic code. A graph that needs it would then fail only in that build, because the
             // editor compiles on demand.
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -98,8 +97,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -110,19 +109,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void GazeAware_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -133,8 +132,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -145,19 +144,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void MapAnimationToValue_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -168,8 +167,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -180,19 +179,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void MoveToPoint_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -203,8 +202,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -215,19 +214,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void OnAnimationEnd_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -238,8 +237,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -250,19 +249,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void OnPlayEvent_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -273,8 +272,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -285,19 +284,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void SwitchOnStep_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -308,8 +307,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -320,19 +319,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Game_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -343,8 +342,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -355,19 +354,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void GameCategory_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -378,8 +377,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -390,19 +389,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void WordSObject_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -413,8 +412,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -425,19 +424,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void ChatController_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -448,8 +447,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -460,19 +459,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void DropdownSample_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -483,8 +482,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -495,19 +494,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void EnvMapAnimator_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -518,8 +517,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -530,19 +529,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TextToSpeechTool_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -553,8 +552,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -565,8 +564,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -576,12 +575,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_DigitValidator_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -592,8 +591,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -604,19 +603,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_PhoneNumberValidator_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -627,8 +626,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -639,19 +638,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_TMP_TextEventHandler_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -662,8 +661,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -674,8 +673,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -685,12 +684,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_Examples_Benchmark01_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -701,8 +700,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -713,19 +712,19 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void TMPro_Examples_Benchmark01_UGUI_op_Implicit()
         {
-            UnityEngine.Object target = null;
+            UnityEngine.Object operand = null;
             bool result;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
-            result = (bool)(UnityEngine.Object)target;
-            invoker.Invoke((System.Object)null, (UnityEngine.Object)target);
-            invoker.Invoke((System.Object)null);
+            result = (bool)operand;
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -736,8 +735,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left == right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -748,8 +747,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool result;
             StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
             result = (left != right);
-            invoker.Invoke((System.Object)null, (Object)left, (Object)right);
-            invoker.Invoke((System.Object)null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
     }
 }
